@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// the whole class, and graph comparisons on these types lose their compiled code.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 
 		/// <summary>
