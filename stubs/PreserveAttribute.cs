@@ -1,0 +1,11 @@
+// Stand-in for the engine's UnityEngine.Scripting.PreserveAttribute, which marks code that
+// managed code stripping must keep. Here it only marks; nothing strips.
+using System;
+
+namespace UnityEngine.Scripting
+{
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class PreserveAttribute : Attribute
+    {
+    }
+}
