@@ -4,7 +4,6 @@ using System;
 
 namespace UnityEngine.Scripting
 {
-    [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public class PreserveAttribute : Attribute
     {
     }

@@ -11,16 +11,11 @@ public class AotStubsTests
 {
     private static readonly string[] OperatorNames = { "op_Equality", "op_Inequality", "op_Implicit" };
 
-    private static MethodInfo[] Stubs()
-    {
-        return typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
-    }
-
     [Fact]
     public void TheClassAndEveryOneOfThe301StubsArePreservedAndRunToTheirEnd()
     {
         Assert.True(typeof(AotStubs).IsDefined(typeof(PreserveAttribute), false));
-        MethodInfo[] stubs = Stubs();
+        MethodInfo[] stubs = typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
         Assert.Equal(301, stubs.Length);
         Assert.All(stubs, stub =>
         {
