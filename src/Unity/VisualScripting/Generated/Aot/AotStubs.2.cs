@@ -452,8 +452,8 @@ namespace Unity.VisualScripting.Generated.Aot
         }
         
         /// <summary>
-        /// This is the last group. ControlPlayableAsset has only the truth-test and equality stubs
-        /// and no inequality stub.
+        /// This is the last group in this file. ControlPlayableAsset's truth-test and equality stubs
+        /// are here; its inequality stub opens AotStubs.3.cs.
         /// </summary>
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
