@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
         
         /// <summary>
         /// This is the last group in this file. ControlPlayableAsset's truth-test and equality stubs
-        /// are here; its inequality stub opens AotStubs.3.cs.
+        /// are here; its inequality stub opens AotStubs.TimelineAndTextMeshPro.cs.
         /// </summary>
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
